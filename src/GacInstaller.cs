@@ -25,7 +25,7 @@ namespace InstallLJUDNET
 				foreach(string arg in args)
 				{
 					if (i++ == 0)
-						assemblyFile = arg ?? "";
+						assemblyFile = arg;
 					else
 						assemblyFile += " " + arg;
 				}
